@@ -1,0 +1,29 @@
+using System;
+using DALMERO.Infrastructure.Utility.Entity;
+namespace DALMERO.Entity
+{
+	/// <summary>
+	/// 通知已读
+	/// </summary>
+    public partial class TS32_01_NoticeReadInfo : BaseEntity
+	{
+        public TS32_01_NoticeReadInfo()
+		{
+		}
+
+		public TS32_01_NoticeReadInfo(Nullable<Guid> pTID, string pSchoolID, Nullable<DateTime> pCreateDateTime, string pCreatePersonID, Nullable<DateTime> pLastUpdateDateTime, string pLastUpdatePersonID, Nullable<Int32> pIsDelete, string pPersonID, string pNoteID, string pType, Nullable<Int32> pDoCount)
+		{
+					this.TID = pTID;
+					this.SchoolID = pSchoolID;
+					this.CreateDateTime = pCreateDateTime;
+					this.CreatePersonID = pCreatePersonID;
+					this.LastUpdateDateTime = pLastUpdateDateTime;
+					this.LastUpdatePersonID = pLastUpdatePersonID;
+					this.IsDelete = pIsDelete;
+					this.PersonID = pPersonID;
+					this.NoteID = pNoteID;
+					this.Type = pType;
+					this.DoCount = pDoCount;
+		}		
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using DALMERO.Infrastructure.Utility.Entity;
+namespace DALMERO.Entity
+{
+	/// <summary>
+	/// 校服务日志反馈图片表
+	/// </summary>
+    public partial class TS38_01_SchoolServerLog_ImgInfo : BaseEntity
+	{
+        public TS38_01_SchoolServerLog_ImgInfo()
+		{
+		}
+
+		public TS38_01_SchoolServerLog_ImgInfo(Nullable<Guid> pTID, string pSchoolID, Nullable<DateTime> pCreateDateTime, string pCreatePersonID, Nullable<DateTime> pLastUpdateDateTime, string pLastUpdatePersonID, Nullable<Int32> pIsDelete, string pLogID, string pImgUrl)
+		{
+					this.TID = pTID;
+					this.SchoolID = pSchoolID;
+					this.CreateDateTime = pCreateDateTime;
+					this.CreatePersonID = pCreatePersonID;
+					this.LastUpdateDateTime = pLastUpdateDateTime;
+					this.LastUpdatePersonID = pLastUpdatePersonID;
+					this.IsDelete = pIsDelete;
+					this.LogID = pLogID;
+					this.ImgUrl = pImgUrl;
+		}		
+	}
+}

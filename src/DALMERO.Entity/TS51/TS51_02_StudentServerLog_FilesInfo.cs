@@ -1,0 +1,27 @@
+using System;
+using DALMERO.Infrastructure.Utility.Entity;
+namespace DALMERO.Entity
+{
+	/// <summary>
+	/// 学生服务记录反馈附件表
+	/// </summary>
+    public partial class TS51_02_StudentServerLog_FilesInfo : BaseEntity
+	{
+        public TS51_02_StudentServerLog_FilesInfo()
+		{
+		}
+
+		public TS51_02_StudentServerLog_FilesInfo(Nullable<Guid> pTID, string pSchoolID, Nullable<DateTime> pCreateDateTime, string pCreatePersonID, Nullable<DateTime> pLastUpdateDateTime, string pLastUpdatePersonID, Nullable<Int32> pIsDelete, string pLogID, string pFilesUrl)
+		{
+					this.TID = pTID;
+					this.SchoolID = pSchoolID;
+					this.CreateDateTime = pCreateDateTime;
+					this.CreatePersonID = pCreatePersonID;
+					this.LastUpdateDateTime = pLastUpdateDateTime;
+					this.LastUpdatePersonID = pLastUpdatePersonID;
+					this.IsDelete = pIsDelete;
+					this.LogID = pLogID;
+					this.FilesUrl = pFilesUrl;
+		}		
+	}
+}

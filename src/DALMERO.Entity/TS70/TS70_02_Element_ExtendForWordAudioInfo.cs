@@ -1,0 +1,28 @@
+using System;
+using DALMERO.Infrastructure.Utility.Entity;
+namespace DALMERO.Entity
+{
+	/// <summary>
+	/// 课件原题--[扩展]--单词录音
+	/// </summary>
+    public partial class TS70_02_Element_ExtendForWordAudioInfo : BaseEntity
+	{
+        public TS70_02_Element_ExtendForWordAudioInfo()
+		{
+		}
+
+        public TS70_02_Element_ExtendForWordAudioInfo(Nullable<Guid> pTID, string pSchoolID, Nullable<DateTime> pCreateDateTime, string pCreatePersonID, Nullable<DateTime> pLastUpdateDateTime, string pLastUpdatePersonID, Nullable<Int32> pIsDelete, string pele_ID, string pAudioUrl, Nullable<Int32> psort)
+		{
+					this.TID = pTID;
+					this.SchoolID = pSchoolID;
+					this.CreateDateTime = pCreateDateTime;
+					this.CreatePersonID = pCreatePersonID;
+					this.LastUpdateDateTime = pLastUpdateDateTime;
+					this.LastUpdatePersonID = pLastUpdatePersonID;
+					this.IsDelete = pIsDelete;
+					this.ele_ID = pele_ID;
+					this.AudioUrl = pAudioUrl;
+					this.sort = psort;
+		}		
+	}
+}

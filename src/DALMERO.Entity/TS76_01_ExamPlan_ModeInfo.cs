@@ -1,0 +1,30 @@
+using System;
+using DALMERO.Infrastructure.Utility.Entity;
+
+namespace DALMERO.Entity
+{
+    public partial class TS76_01_ExamPlan_ModeInfo : BaseEntity
+    {
+        public TS76_01_ExamPlan_ModeInfo()
+        { }
+
+        public TS76_01_ExamPlan_ModeInfo(Guid? pTID, String pSchoolID, DateTime? pCreateDateTime, String pCreatePersonID, DateTime? pLastUpdateDateTime, String pLastUpdatePersonID, Int32? pIsDelete, String pPlanID, String pModeID, String pTypeID, String pModeName, String pTypeName, String pExamID, String pExamCode)
+        {
+            TID = pTID;
+            SchoolID = pSchoolID;
+            CreateDateTime = pCreateDateTime;
+            CreatePersonID = pCreatePersonID;
+            LastUpdateDateTime = pLastUpdateDateTime;
+            LastUpdatePersonID = pLastUpdatePersonID;
+            IsDelete = pIsDelete;
+            PlanID = pPlanID;
+            ModeID = pModeID;
+            TypeID = pTypeID;
+            ModeName = pModeName;
+            TypeName = pTypeName;
+            ExamID = pExamID;
+            ExamCode = pExamCode;
+        }
+
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using DALMERO.Infrastructure.Utility.Entity;
+using System.ComponentModel.DataAnnotations;
+
+namespace DALMERO.Entity
+{
+	/// <summary>
+	/// 销售咨询实体类
+	/// </summary>
+	public partial class MS46_SaleConsultInfo : BaseEntity
+	{
+		#region Constructor
+
+		public MS46_SaleConsultInfo()
+		{
+		}
+		
+		public MS46_SaleConsultInfo( Guid? pTID,String pSchoolID,DateTime? pCreateDateTime,String pCreatePersonID,DateTime? pLastUpdateDateTime,String pLastUpdatePersonID,int? pIsDelete,String pCustomSource,String pOrderNo,String pStudentID,String pStudentName,int? pSex,String pParentName,String pParentTel,String pParentMobile,String pBirthday,int? pChannelID,int? pConsultType,int? pIntentionLevel,String pContent,String pFollowPersonID,int? pFollowType,String pListCourseID,String pListCourseName,String pOldSchoolName,String pInvitationPerson,String pStage,DateTime? pFollowDate,String pIntroducePersonID,int? pCallNum,DateTime? pLastFollowDate,DateTime? pShareDate,int? pLastFollowType,String pLastFollowContent,String pWeChatNo,String pInstitution )
+		{
+			this.TID=pTID;
+			this.SchoolID=pSchoolID;
+			this.CreateDateTime=pCreateDateTime;
+			this.CreatePersonID=pCreatePersonID;
+			this.LastUpdateDateTime=pLastUpdateDateTime;
+			this.LastUpdatePersonID=pLastUpdatePersonID;
+			this.IsDelete=pIsDelete;
+			this.CustomSource=pCustomSource;
+			this.OrderNo=pOrderNo;
+			this.StudentID=pStudentID;
+			this.StudentName=pStudentName;
+			this.Sex=pSex;
+			this.ParentName=pParentName;
+			this.ParentTel=pParentTel;
+			this.ParentMobile=pParentMobile;
+			this.Birthday=pBirthday;
+			this.ChannelID=pChannelID;
+			this.ConsultType=pConsultType;
+			this.IntentionLevel=pIntentionLevel;
+			this.Content=pContent;
+			this.FollowPersonID=pFollowPersonID;
+			this.FollowType=pFollowType;
+			this.ListCourseID=pListCourseID;
+			this.ListCourseName=pListCourseName;
+			this.OldSchoolName=pOldSchoolName;
+			this.InvitationPerson=pInvitationPerson;
+			this.Stage=pStage;
+			this.FollowDate=pFollowDate;
+			this.IntroducePersonID=pIntroducePersonID;
+			this.CallNum=pCallNum;
+			this.LastFollowDate=pLastFollowDate;
+			this.ShareDate=pShareDate;
+			this.LastFollowType=pLastFollowType;
+			this.LastFollowContent=pLastFollowContent;
+			this.WeChatNo=pWeChatNo;
+			this.Institution=pInstitution;
+		}
+		
+		#endregion
+    }
+}
