@@ -23,5 +23,12 @@ namespace DALMERO.Entity
             IsRight = pIsRight;
             AnswerTime = pAnswerTime;
         }
+
+        public String SchoolID { get; set; }
+        public String DetailID { get; set; }
+        public String ExQuestionID { get; set; }
+        public String StudentAnswer { get; set; }
+        public Int32? IsRight { get; set; }
+        public Int32? AnswerTime { get; set; }
     }
 }

@@ -29,5 +29,18 @@ namespace DALMERO.Entity
             QsTitle = pQsTitle;
             SysAudioUrl = pSysAudioUrl;
         }
+
+        public String SchoolID { get; set; }
+        public String DetailID { get; set; }
+        public String ExQuestionID { get; set; }
+        public Int32? Integrity { get; set; }
+        public Int32? Fluency { get; set; }
+        public Int32? Speaks { get; set; }
+        public Int32? Phoneme { get; set; }
+        public Int32? TalkScore { get; set; }
+        public String StudentAudioUrl { get; set; }
+        public Int32? AnswerTime { get; set; }
+        public String QsTitle { get; set; }
+        public String SysAudioUrl { get; set; }
     }
 }

@@ -46,6 +46,14 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String UserName { get; set; }
+        public System.String Password { get; set; }
+        public System.String PersonName { get; set; }
+        public System.String TelNo { get; set; }
+        public System.String PhotoID { get; set; }
+        public System.String Remark { get; set; }
+
     }
 
 

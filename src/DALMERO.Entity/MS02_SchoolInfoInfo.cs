@@ -86,6 +86,34 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String ParentID { get; set; }
+        public System.String UserName { get; set; }
+        public System.String Password { get; set; }
+        public System.String ClientName { get; set; }
+        public System.String InsertName { get; set; }
+        public System.String ClientType { get; set; }
+        public System.String Distributor { get; set; }
+        public System.String IsValidUser { get; set; }
+        public System.DateTime? ValidTime_St { get; set; }
+        public System.DateTime? ValidTime_Ed { get; set; }
+        public System.String BussinessMan { get; set; }
+        public System.String BussinessManName { get; set; }
+        public System.String ContactsName { get; set; }
+        public System.String ContactsPhone { get; set; }
+        public System.String Address_Province { get; set; }
+        public System.String Address_City { get; set; }
+        public System.String Address_District { get; set; }
+        public System.String Address_Detail { get; set; }
+        public System.String Postcode { get; set; }
+        public System.String Remark { get; set; }
+        public System.String ClientStatus { get; set; }
+        public System.String IsSync { get; set; }
+        public System.String Stage { get; set; }
+        public System.String lng { get; set; }
+        public System.String lat { get; set; }
+        public System.Int32? IsWhiteList { get; set; }
+
     }
 
 

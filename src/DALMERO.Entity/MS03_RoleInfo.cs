@@ -36,6 +36,9 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String RoleName { get; set; }
+
     }
 
 

@@ -58,6 +58,20 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String UserName { get; set; }
+        public System.String Password { get; set; }
+        public System.String StudentName { get; set; }
+        public System.Int32? Sex { get; set; }
+        public System.DateTime? Birthday { get; set; }
+        public System.String ParentName { get; set; }
+        public System.String PhotoID { get; set; }
+        public System.String TelNo { get; set; }
+        public System.String Email { get; set; }
+        public System.String QQ { get; set; }
+        public System.Int32? IsEnabled { get; set; }
+        public System.String Remark { get; set; }
+
     }
 
 

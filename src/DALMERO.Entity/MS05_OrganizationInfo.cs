@@ -42,6 +42,12 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String OrgName { get; set; }
+        public System.String Level { get; set; }
+        public System.String ParentID { get; set; }
+        public System.Int32? sort { get; set; }
+
     }
 
 

@@ -50,6 +50,16 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String ProductName { get; set; }
+        public System.Int32? ClassID { get; set; }
+        public System.Decimal? ClassPrice { get; set; }
+        public System.Int32? ClassNum { get; set; }
+        public System.DateTime? BeginDate { get; set; }
+        public System.DateTime? EndDate { get; set; }
+        public System.Int32? IsPackage { get; set; }
+        public System.String ProductID { get; set; }
+
     }
 
 

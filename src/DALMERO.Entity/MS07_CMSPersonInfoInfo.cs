@@ -80,6 +80,31 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String LoginName { get; set; }
+        public System.String Password { get; set; }
+        public System.String RealName { get; set; }
+        public System.String Sex { get; set; }
+        public System.String Origin { get; set; }
+        public System.String MaritalStatus { get; set; }
+        public System.String Birthday { get; set; }
+        public System.String Address { get; set; }
+        public System.String Telephone { get; set; }
+        public System.String Mobile { get; set; }
+        public System.String ContactMan { get; set; }
+        public System.String ContactManTele { get; set; }
+        public System.String IDCardNo { get; set; }
+        public System.String Education { get; set; }
+        public System.String Position { get; set; }
+        public System.DateTime? OnboardTime { get; set; }
+        public System.String AccountStatus { get; set; }
+        public System.String Email { get; set; }
+        public System.String QQ { get; set; }
+        public System.String MSN { get; set; }
+        public System.String SalaryAccount { get; set; }
+        public System.DateTime? EntryDate { get; set; }
+        public System.String PhotoUrl { get; set; }
+
     }
 
 

@@ -68,6 +68,25 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String ProductID { get; set; }
+        public System.String ProductName { get; set; }
+        public System.String ProductPicUrl { get; set; }
+        public System.String ProductType { get; set; }
+        public System.String ProductClass { get; set; }
+        public System.String ProductApply { get; set; }
+        public System.Int32? Classification1 { get; set; }
+        public System.Int32? Classification2 { get; set; }
+        public System.Int32? Classification3 { get; set; }
+        public System.Int32? Classification4 { get; set; }
+        public System.Decimal? PurchasePrice { get; set; }
+        public System.Decimal? ProductPrice { get; set; }
+        public System.Int32? ProductDuration { get; set; }
+        public System.String ProductNotes { get; set; }
+        public System.String ProductStatus { get; set; }
+        public System.String SeriesID { get; set; }
+        public System.String ProductMode { get; set; }
+
     }
 
 

@@ -56,6 +56,19 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String OpenID { get; set; }
+        public System.String WeName { get; set; }
+        public System.String WeImgUrl { get; set; }
+        public System.String UserName { get; set; }
+        public System.String Password { get; set; }
+        public System.String OrgPersonID { get; set; }
+        public System.String OrgPersonName { get; set; }
+        public System.String AccType { get; set; }
+        public System.String Remark { get; set; }
+        public System.String MicCode { get; set; }
+        public System.String PhoneNo { get; set; }
+
     }
 
 

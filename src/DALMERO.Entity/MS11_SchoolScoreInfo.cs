@@ -46,6 +46,14 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String ClassID { get; set; }
+        public System.String ScoreName { get; set; }
+        public System.Int32? Score { get; set; }
+        public System.String type { get; set; }
+        public System.Int32? IsSystem { get; set; }
+        public System.Int32? sort { get; set; }
+
     }
 
 

@@ -44,6 +44,13 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String Title { get; set; }
+        public System.String Link { get; set; }
+        public System.String Content { get; set; }
+        public System.String ActType { get; set; }
+        public System.String ActBackImgUrl { get; set; }
+
     }
 
 

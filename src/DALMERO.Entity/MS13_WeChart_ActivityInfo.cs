@@ -88,6 +88,35 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String ActName { get; set; }
+        public System.String ActTitle { get; set; }
+        public System.DateTime? BeginDate { get; set; }
+        public System.DateTime? EndDate { get; set; }
+        public System.String Content { get; set; }
+        public System.String ImgUrl { get; set; }
+        public System.String AudioUrl { get; set; }
+        public System.String VideoUrl { get; set; }
+        public System.String ActivityUrl { get; set; }
+        public System.String OrgActivityID { get; set; }
+        public System.String MicCode { get; set; }
+        public System.String AudioTime { get; set; }
+        public System.String ActType { get; set; }
+        public System.String ActBackImgUrl { get; set; }
+        public System.String SunQrCode { get; set; }
+        public System.Int32? IsRelease { get; set; }
+        public System.String ShareImgUrl { get; set; }
+        public System.Int32? UnLockNum { get; set; }
+        public System.String ActIntroduce { get; set; }
+        public System.String ShareTitle { get; set; }
+        public System.String ReleasePersonID { get; set; }
+        public System.Int32? IsTemp { get; set; }
+        public System.String TempQrCode { get; set; }
+        public System.String ResTempID { get; set; }
+        public System.String LinkProductID { get; set; }
+        public System.String ActCode { get; set; }
+        public System.String ActTipsImgUrl { get; set; }
+
     }
 
 

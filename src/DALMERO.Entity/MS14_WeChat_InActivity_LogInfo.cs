@@ -60,6 +60,21 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String ActivityID { get; set; }
+        public System.String PersonID { get; set; }
+        public System.String OpenID { get; set; }
+        public System.String WeName { get; set; }
+        public System.String WeImgUrl { get; set; }
+        public System.String MicCode { get; set; }
+        public System.String UploadImgUrl { get; set; }
+        public System.String UpLoadName { get; set; }
+        public System.String InTitle { get; set; }
+        public System.String AudioUrl { get; set; }
+        public System.String VideoUrl { get; set; }
+        public System.String AudioTime { get; set; }
+        public System.String PhoneNo { get; set; }
+
     }
 
 

@@ -92,6 +92,37 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String BannerTitle { get; set; }
+        public System.String BannerSubtitle { get; set; }
+        public System.String SchoolName { get; set; }
+        public System.String LogoUrl { get; set; }
+        public System.String QrCodeUrl { get; set; }
+        public System.String ContactPerson { get; set; }
+        public System.String ContactNumber { get; set; }
+        public System.String ShowContactPerson { get; set; }
+        public System.String Province { get; set; }
+        public System.String City { get; set; }
+        public System.String District { get; set; }
+        public System.String DetailAddress { get; set; }
+        public System.String Pic1 { get; set; }
+        public System.String Pic2 { get; set; }
+        public System.String Pic3 { get; set; }
+        public System.String Pic4 { get; set; }
+        public System.String SchoolIntroduce { get; set; }
+        public System.String TeacherIntroduce { get; set; }
+        public System.String CourseIntroduce { get; set; }
+        public System.String StudentIntroduce { get; set; }
+        public System.String Feature { get; set; }
+        public System.String SchoolCode { get; set; }
+        public System.String MicCode { get; set; }
+        public System.String HeadBImg { get; set; }
+        public System.String BottomBImg { get; set; }
+        public System.String RM1 { get; set; }
+        public System.String RM2 { get; set; }
+        public System.String RM3 { get; set; }
+        public System.String RM4 { get; set; }
+
     }
 
 

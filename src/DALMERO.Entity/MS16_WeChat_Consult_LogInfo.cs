@@ -58,6 +58,20 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String ContentID { get; set; }
+        public System.String openid { get; set; }
+        public System.String PersonName { get; set; }
+        public System.String PhoneNo { get; set; }
+        public System.String Sex { get; set; }
+        public System.DateTime? Birthday { get; set; }
+        public System.String Remark { get; set; }
+        public System.String ChannelName { get; set; }
+        public System.String WeName { get; set; }
+        public System.String WeImgUrl { get; set; }
+        public System.String MicCode { get; set; }
+        public System.String RecommendPersonName { get; set; }
+
     }
 
 

@@ -46,6 +46,14 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String BannerTitle { get; set; }
+        public System.String BannerSubtitle { get; set; }
+        public System.String BannerImgUrl { get; set; }
+        public System.String SchoolCode { get; set; }
+        public System.String MicCode { get; set; }
+        public System.String Remark { get; set; }
+
     }
 
 

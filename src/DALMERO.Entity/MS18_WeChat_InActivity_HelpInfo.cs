@@ -40,6 +40,11 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String PersonID { get; set; }
+        public System.String ActID { get; set; }
+        public System.DateTime? EndDate { get; set; }
+
     }
 
 

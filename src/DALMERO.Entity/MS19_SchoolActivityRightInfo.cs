@@ -44,6 +44,13 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String ActID { get; set; }
+        public System.String ProductID { get; set; }
+        public System.DateTime? EndDate { get; set; }
+        public System.String ModuleID { get; set; }
+        public System.String Remark { get; set; }
+
     }
 
 

@@ -46,6 +46,14 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String StudentID { get; set; }
+        public System.String OrderID { get; set; }
+        public System.String OrderNo { get; set; }
+        public System.String DoType { get; set; }
+        public System.Decimal? DoAmount { get; set; }
+        public System.Decimal? surplusAmount { get; set; }
+
     }
 
 

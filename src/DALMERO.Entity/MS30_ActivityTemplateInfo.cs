@@ -60,6 +60,21 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String Title { get; set; }
+        public System.String Category { get; set; }
+        public System.String PageLink { get; set; }
+        public System.String MainContent { get; set; }
+        public System.String CoverImgUrl { get; set; }
+        public System.String QRCodeUrl { get; set; }
+        public System.String ZipUrl { get; set; }
+        public System.String ZipContent { get; set; }
+        public System.String TempType { get; set; }
+        public System.String ParentID { get; set; }
+        public System.String ActivityDate { get; set; }
+        public System.String ActiveAddress { get; set; }
+        public System.String Remark { get; set; }
+
     }
 
 

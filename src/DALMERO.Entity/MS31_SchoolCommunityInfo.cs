@@ -52,6 +52,17 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String PersonID { get; set; }
+        public System.String Title { get; set; }
+        public System.String MainContent { get; set; }
+        public System.String ParentID { get; set; }
+        public System.Int32? IsTop { get; set; }
+        public System.Int32? IsEssence { get; set; }
+        public System.Int32? IsNew { get; set; }
+        public System.DateTime? LastAnswerDateTime { get; set; }
+        public System.String Remark { get; set; }
+
     }
 
 

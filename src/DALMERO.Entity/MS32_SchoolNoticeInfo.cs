@@ -46,6 +46,14 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String PersonID { get; set; }
+        public System.String Title { get; set; }
+        public System.String MainContent { get; set; }
+        public System.String ParentID { get; set; }
+        public System.String type { get; set; }
+        public System.String Remark { get; set; }
+
     }
 
 

@@ -42,6 +42,12 @@ namespace DALMERO.Entity
 
         #endregion Model
 
+        public System.String SchoolID { get; set; }
+        public System.String PersonID { get; set; }
+        public System.String RecordID { get; set; }
+        public System.String RType { get; set; }
+        public System.Int32? RCount { get; set; }
+
     }
 
 

@@ -26,5 +26,14 @@ namespace DALMERO.Entity
             ExamCode = pExamCode;
         }
 
+        public String SchoolID { get; set; }
+        public String PlanID { get; set; }
+        public String ModeID { get; set; }
+        public String TypeID { get; set; }
+        public String ModeName { get; set; }
+        public String TypeName { get; set; }
+        public String ExamID { get; set; }
+        public String ExamCode { get; set; }
+
     }
 }

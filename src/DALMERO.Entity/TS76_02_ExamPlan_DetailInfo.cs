@@ -23,5 +23,12 @@ namespace DALMERO.Entity
             BankNum = pBankNum;
             AddNum = pAddNum;
         }
+
+        public String SchoolID { get; set; }
+        public String ModeID { get; set; }
+        public String QsTypeID { get; set; }
+        public Int32? PlanNum { get; set; }
+        public Int32? BankNum { get; set; }
+        public Int32? AddNum { get; set; }
     }
 }

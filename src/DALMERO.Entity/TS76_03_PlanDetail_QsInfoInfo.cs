@@ -21,5 +21,10 @@ namespace DALMERO.Entity
             QsMode = pQsMode;
             QsID = pQsID;
         }
+
+        public String SchoolID { get; set; }
+        public String ModeID { get; set; }
+        public String QsMode { get; set; }
+        public String QsID { get; set; }
     }
 }

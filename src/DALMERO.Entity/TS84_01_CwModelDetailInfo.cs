@@ -32,5 +32,21 @@ namespace DALMERO.Entity
             RM4 = pRM4;
             sort = psort;
         }
+
+        public String SchoolID { get; set; }
+        public String ModelID { get; set; }
+        public String Title { get; set; }
+        public String Describe { get; set; }
+        public String ImgUrl { get; set; }
+        public String FileUrl { get; set; }
+        public String FileName { get; set; }
+        public String PKType { get; set; }
+        public String PKMode { get; set; }
+        public String TestCode { get; set; }
+        public String RM1 { get; set; }
+        public String RM2 { get; set; }
+        public String RM3 { get; set; }
+        public String RM4 { get; set; }
+        public Int32? sort { get; set; }
     }
 }

@@ -31,5 +31,17 @@ namespace DALMERO.Entity
 					this.Remark = pRemark;
 					this.IsShow = pIsShow;
 		}		
+
+		public string SchoolID { get; set; }
+		public string MicID { get; set; }
+		public string TeacherID { get; set; }
+		public string Major { get; set; }
+		public string TeachingCharacteristics { get; set; }
+		public string Pic_Url { get; set; }
+		public string SchoolCode { get; set; }
+		public string MicCode { get; set; }
+		public string RealName { get; set; }
+		public string Remark { get; set; }
+		public Nullable<Int32> IsShow { get; set; }
 	}
 }

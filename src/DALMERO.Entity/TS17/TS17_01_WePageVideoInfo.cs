@@ -27,5 +27,13 @@ namespace DALMERO.Entity
 					this.VideoUrl = pVideoUrl;
 					this.VideoName = pVideoName;
 		}		
+
+		public string SchoolID { get; set; }
+		public string WePageID { get; set; }
+		public string VType { get; set; }
+		public string Title { get; set; }
+		public string FrontImgUrl { get; set; }
+		public string VideoUrl { get; set; }
+		public string VideoName { get; set; }
 	}
 }

@@ -29,5 +29,15 @@ namespace DALMERO.Entity
 					this.SchoolCode = pSchoolCode;
 					this.MicCode = pMicCode;
 		}		
+
+		public string SchoolID { get; set; }
+		public string WePageID { get; set; }
+		public string BannerTitle { get; set; }
+		public string BannerSubtitle { get; set; }
+		public string BannerImgUrl { get; set; }
+		public Nullable<Int32> IsLink { get; set; }
+		public string LinkUrl { get; set; }
+		public string SchoolCode { get; set; }
+		public string MicCode { get; set; }
 	}
 }

@@ -27,5 +27,13 @@ namespace DALMERO.Entity
 					this.WeImgUrl = pWeImgUrl;
 					this.PersonID = pPersonID;
 		}		
+
+		public string SchoolID { get; set; }
+		public string HelpID { get; set; }
+		public string OpenID { get; set; }
+		public string PhoneNo { get; set; }
+		public string WeName { get; set; }
+		public string WeImgUrl { get; set; }
+		public string PersonID { get; set; }
 	}
 }

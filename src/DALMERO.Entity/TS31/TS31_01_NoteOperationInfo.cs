@@ -22,5 +22,11 @@ namespace DALMERO.Entity
 					this.Type = pType;
 					this.DoCount = pDoCount;
 		}		
+
+		public string SchoolID { get; set; }
+		public string PersonID { get; set; }
+		public string NoteID { get; set; }
+		public string Type { get; set; }
+		public Nullable<Int32> DoCount { get; set; }
 	}
 }

@@ -25,5 +25,11 @@ namespace DALMERO.Entity
 					this.FilesUrl = pFilesUrl;
 					this.Type = pType;
 		}		
+
+		public string SchoolID { get; set; }
+		public string PersonID { get; set; }
+		public string NoteID { get; set; }
+		public string FilesUrl { get; set; }
+		public string Type { get; set; }
 	}
 }

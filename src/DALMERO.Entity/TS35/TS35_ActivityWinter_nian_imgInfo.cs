@@ -24,5 +24,10 @@ namespace DALMERO.Entity
 					this.ICount = pICount;
 					this.PersonID = pPersonID;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ImgID { get; set; }
+		public Nullable<Int32> ICount { get; set; }
+		public string PersonID { get; set; }
 	}
 }

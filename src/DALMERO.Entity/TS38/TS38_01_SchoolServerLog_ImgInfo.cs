@@ -23,5 +23,9 @@ namespace DALMERO.Entity
 					this.LogID = pLogID;
 					this.ImgUrl = pImgUrl;
 		}		
+
+		public string SchoolID { get; set; }
+		public string LogID { get; set; }
+		public string ImgUrl { get; set; }
 	}
 }

@@ -23,5 +23,9 @@ namespace DALMERO.Entity
 					this.GroupID = pGroupID;
 					this.PersonID = pPersonID;
 		}		
+
+		public string SchoolID { get; set; }
+		public string GroupID { get; set; }
+		public string PersonID { get; set; }
 	}
 }

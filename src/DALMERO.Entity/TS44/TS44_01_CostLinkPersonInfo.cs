@@ -23,5 +23,9 @@ namespace DALMERO.Entity
 					this.CostID = pCostID;
 					this.PersonID = pPersonID;
 		}		
+
+		public string SchoolID { get; set; }
+		public string CostID { get; set; }
+		public string PersonID { get; set; }
 	}
 }

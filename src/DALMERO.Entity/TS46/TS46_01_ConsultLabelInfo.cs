@@ -24,5 +24,10 @@ namespace DALMERO.Entity
 					this.LabelID = pLabelID;
 					this.LabelName = pLabelName;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ConsultID { get; set; }
+		public string LabelID { get; set; }
+		public string LabelName { get; set; }
 	}
 }

@@ -24,5 +24,10 @@ namespace DALMERO.Entity
 					this.Content = pContent;
 					this.NextConsultDate = pNextConsultDate;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ConsultID { get; set; }
+		public string Content { get; set; }
+		public Nullable<DateTime> NextConsultDate { get; set; }
 	}
 }

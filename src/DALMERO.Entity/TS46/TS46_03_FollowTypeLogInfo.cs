@@ -23,5 +23,9 @@ namespace DALMERO.Entity
 					this.ConsultID = pConsultID;
 					this.FollowType = pFollowType;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ConsultID { get; set; }
+		public Nullable<Int32> FollowType { get; set; }
 	}
 }

@@ -26,5 +26,12 @@ namespace DALMERO.Entity
 					this.IsAttend = pIsAttend;
 					this.AppointNo = pAppointNo;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ConsultID { get; set; }
+		public Nullable<Int32> ClassID { get; set; }
+		public Nullable<DateTime> AppointDate { get; set; }
+		public Nullable<Int32> IsAttend { get; set; }
+		public string AppointNo { get; set; }
 	}
 }

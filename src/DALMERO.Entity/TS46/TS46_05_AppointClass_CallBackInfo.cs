@@ -24,5 +24,10 @@ namespace DALMERO.Entity
 					this.AppointID = pAppointID;
 					this.Content = pContent;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ConsultID { get; set; }
+		public string AppointID { get; set; }
+		public string Content { get; set; }
 	}
 }

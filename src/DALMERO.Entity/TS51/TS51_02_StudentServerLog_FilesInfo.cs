@@ -23,5 +23,9 @@ namespace DALMERO.Entity
 					this.LogID = pLogID;
 					this.FilesUrl = pFilesUrl;
 		}		
+
+		public string SchoolID { get; set; }
+		public string LogID { get; set; }
+		public string FilesUrl { get; set; }
 	}
 }

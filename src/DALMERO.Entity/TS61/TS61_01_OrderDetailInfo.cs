@@ -27,5 +27,13 @@ namespace DALMERO.Entity
 					this.BuyPrice = pBuyPrice;
 					this.CostPrice = pCostPrice;
 		}		
+
+		public string SchoolID { get; set; }
+		public string OrderID { get; set; }
+		public string ProductID { get; set; }
+		public string ProductName { get; set; }
+		public Nullable<Int32> BuyNum { get; set; }
+		public Nullable<Decimal> BuyPrice { get; set; }
+		public Nullable<Decimal> CostPrice { get; set; }
 	}
 }

@@ -23,5 +23,9 @@ namespace DALMERO.Entity
 					this.OrderID = pOrderID;
 					this.Content = pContent;
 		}		
+
+		public string SchoolID { get; set; }
+		public string OrderID { get; set; }
+		public string Content { get; set; }
 	}
 }

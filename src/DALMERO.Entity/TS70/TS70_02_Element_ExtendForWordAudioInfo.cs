@@ -24,5 +24,10 @@ namespace DALMERO.Entity
 					this.AudioUrl = pAudioUrl;
 					this.sort = psort;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ele_ID { get; set; }
+		public string AudioUrl { get; set; }
+		public Nullable<Int32> sort { get; set; }
 	}
 }

@@ -25,5 +25,11 @@ namespace DALMERO.Entity
 					this.ImgUrl = pImgUrl;
 					this.sort = psort;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ele_ID { get; set; }
+		public string ImgType { get; set; }
+		public string ImgUrl { get; set; }
+		public Nullable<Int32> sort { get; set; }
 	}
 }

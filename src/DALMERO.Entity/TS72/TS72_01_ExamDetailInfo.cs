@@ -35,5 +35,21 @@ namespace DALMERO.Entity
 					this.sort = psort;
 					this.OriginalQsCode = pOriginalQsCode;
 		}		
+
+		public string SchoolID { get; set; }
+		public string ExamID { get; set; }
+		public string OriginalQuestionID { get; set; }
+		public string Qs_Mode { get; set; }
+		public string EN_Title { get; set; }
+		public string CN_Title { get; set; }
+		public string Qs_Img { get; set; }
+		public string Qs_Audio { get; set; }
+		public Nullable<Int32> IsShowTitle { get; set; }
+		public Nullable<Int32> IsShowImg { get; set; }
+		public Nullable<Int32> IsShowAudio { get; set; }
+		public string Answer { get; set; }
+		public Nullable<Int32> Score { get; set; }
+		public Nullable<Int32> sort { get; set; }
+		public string OriginalQsCode { get; set; }
 	}
 }

@@ -28,5 +28,14 @@ namespace DALMERO.Entity
 					this.Code = pCode;
 					this.sort = psort;
 		}		
+
+		public string SchoolID { get; set; }
+		public string DetailID { get; set; }
+		public string OriginalOptionID { get; set; }
+		public string OptionText { get; set; }
+		public string OptionImg { get; set; }
+		public string OptionAudio { get; set; }
+		public string Code { get; set; }
+		public Nullable<Int32> sort { get; set; }
 	}
 }

@@ -26,5 +26,12 @@ namespace DALMERO.Entity
 					this.ImgUrl = pImgUrl;
 					this.sort = psort;
 		}		
+
+		public string SchoolID { get; set; }
+		public string DetailID { get; set; }
+		public string OriginalImgID { get; set; }
+		public string ImgType { get; set; }
+		public string ImgUrl { get; set; }
+		public Nullable<Int32> sort { get; set; }
 	}
 }

@@ -24,5 +24,10 @@ namespace DALMERO.Entity
 					this.AudioUrl = pAudioUrl;
 					this.sort = psort;
 		}		
+
+		public string SchoolID { get; set; }
+		public string DetailID { get; set; }
+		public string AudioUrl { get; set; }
+		public Nullable<Int32> sort { get; set; }
 	}
 }

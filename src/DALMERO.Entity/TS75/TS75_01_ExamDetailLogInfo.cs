@@ -27,5 +27,13 @@ namespace DALMERO.Entity
 					this.TalkScore = pTalkScore;
 					this.Integral = pIntegral;
 		}		
+
+		public string SchoolID { get; set; }
+		public string LogID { get; set; }
+		public string ExamID { get; set; }
+		public Nullable<Int32> ExamingTime { get; set; }
+		public Nullable<Int32> TestScore { get; set; }
+		public Nullable<Int32> TalkScore { get; set; }
+		public Nullable<Int32> Integral { get; set; }
 	}
 }

@@ -52,5 +52,12 @@ namespace DALMERO.Entity
                PlanType=pPlanType;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string Name { get; set; }
+		public string Range { get; set; }
+		public int? IsComplete { get; set; }
+		public int? IsEnabled { get; set; }
+		public string PlanType { get; set; }
 	}
 }

@@ -48,5 +48,10 @@ namespace DALMERO.Entity
                SchoolCode=pSchoolCode;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string LabelName { get; set; }
+		public string LabelNo { get; set; }
+		public string SchoolCode { get; set; }
 	}
 }

@@ -66,5 +66,19 @@ namespace DALMERO.Entity
                RM4=pRM4;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string CwNo { get; set; }
+		public string CwTitle { get; set; }
+		public string CwType { get; set; }
+		public string Label { get; set; }
+		public int? IsRes { get; set; }
+		public string CwStatus { get; set; }
+		public string EditionNo { get; set; }
+		public string Describe { get; set; }
+		public string RM1 { get; set; }
+		public string RM2 { get; set; }
+		public string RM3 { get; set; }
+		public string RM4 { get; set; }
 	}
 }

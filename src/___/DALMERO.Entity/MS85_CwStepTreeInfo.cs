@@ -62,5 +62,17 @@ namespace DALMERO.Entity
                IsSetRes=pIsSetRes;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string ParentID { get; set; }
+		public string ImgUrl { get; set; }
+		public string FstName { get; set; }
+		public string SecName { get; set; }
+		public string Remark { get; set; }
+		public int? sort { get; set; }
+		public int? IsLock { get; set; }
+		public string Describe { get; set; }
+		public int? IsCreateRoom { get; set; }
+		public int? IsSetRes { get; set; }
 	}
 }

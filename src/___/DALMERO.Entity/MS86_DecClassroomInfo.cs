@@ -60,5 +60,16 @@ namespace DALMERO.Entity
                PannelType=pPannelType;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string TreeID { get; set; }
+		public string Title { get; set; }
+		public string CwType { get; set; }
+		public string CwModelID { get; set; }
+		public string CwModelEdNo { get; set; }
+		public string Remark { get; set; }
+		public int? sort { get; set; }
+		public int? IsLock { get; set; }
+		public string PannelType { get; set; }
 	}
 }

@@ -60,5 +60,16 @@ namespace DALMERO.Entity
                IsLock=pIsLock;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string RoomID { get; set; }
+		public string PreType { get; set; }
+		public string PreTitle { get; set; }
+		public string PreContent { get; set; }
+		public string PreImgUrl { get; set; }
+		public string PreFileUrl { get; set; }
+		public string Remark { get; set; }
+		public int? sort { get; set; }
+		public int? IsLock { get; set; }
 	}
 }

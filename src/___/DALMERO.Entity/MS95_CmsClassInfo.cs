@@ -54,5 +54,13 @@ namespace DALMERO.Entity
                Remark=pRemark;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string ClassName { get; set; }
+		public string TeacherName { get; set; }
+		public string CwRoomID { get; set; }
+		public string ClassImgUrl { get; set; }
+		public string HwTestID { get; set; }
+		public string Remark { get; set; }
 	}
 }

@@ -48,5 +48,10 @@ namespace DALMERO.Entity
                CwClassID=pCwClassID;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string StudentID { get; set; }
+		public int? IsBinding { get; set; }
+		public string CwClassID { get; set; }
 	}
 }

@@ -46,5 +46,9 @@ namespace DALMERO.Entity
                RoleID=pRoleID;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string PersonID { get; set; }
+		public string RoleID { get; set; }
 	}
 }

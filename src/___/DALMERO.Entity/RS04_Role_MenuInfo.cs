@@ -50,5 +50,11 @@ namespace DALMERO.Entity
                Remark=pRemark;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string RoleID { get; set; }
+		public string MenuID { get; set; }
+		public int? sort { get; set; }
+		public string Remark { get; set; }
 	}
 }

@@ -54,5 +54,13 @@ namespace DALMERO.Entity
                Remark=pRemark;
         }
 		#endregion
+
+		public string CodeCategory { get; set; }
+		public string Key { get; set; }
+		public string Value { get; set; }
+		public string Language { get; set; }
+		public int? sort { get; set; }
+		public int? IsEnabled { get; set; }
+		public string Remark { get; set; }
 	}
 }

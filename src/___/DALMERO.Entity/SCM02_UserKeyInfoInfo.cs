@@ -60,5 +60,16 @@ namespace DALMERO.Entity
                IsEnabled=pIsEnabled;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string CreateAccountID { get; set; }
+		public string LastUpdateAccountID { get; set; }
+		public string CodeCategory { get; set; }
+		public string Key { get; set; }
+		public string Value { get; set; }
+		public int? sort { get; set; }
+		public string Language { get; set; }
+		public string Remark { get; set; }
+		public int? IsEnabled { get; set; }
 	}
 }

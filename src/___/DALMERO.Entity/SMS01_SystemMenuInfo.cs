@@ -56,5 +56,14 @@ namespace DALMERO.Entity
                Remark=pRemark;
         }
 		#endregion
+
+		public string MenuName { get; set; }
+		public string MenuUrl { get; set; }
+		public string ImgUrl { get; set; }
+		public string SpeClass { get; set; }
+		public int? sort { get; set; }
+		public string ParentID { get; set; }
+		public int? Level { get; set; }
+		public string Remark { get; set; }
 	}
 }

@@ -48,5 +48,10 @@ namespace DALMERO.Entity
                sort=psort;
         }
 		#endregion
+
+		public string OrgName { get; set; }
+		public string Level { get; set; }
+		public string ParentID { get; set; }
+		public int? sort { get; set; }
 	}
 }

@@ -44,5 +44,8 @@ namespace DALMERO.Entity
                MenuID=pMenuID;
         }
 		#endregion
+
+		public string OrgID { get; set; }
+		public string MenuID { get; set; }
 	}
 }

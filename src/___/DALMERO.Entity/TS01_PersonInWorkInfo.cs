@@ -68,5 +68,20 @@ namespace DALMERO.Entity
                Education=pEducation;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string PersonID { get; set; }
+		public DateTime? EntryDate { get; set; }
+		public DateTime? QuitDate { get; set; }
+		public int? wType { get; set; }
+		public decimal? Salary { get; set; }
+		public string DepartmentID { get; set; }
+		public string OrgID { get; set; }
+		public string PositionID { get; set; }
+		public string Speciality { get; set; }
+		public string Hobby { get; set; }
+		public int? Sex { get; set; }
+		public DateTime? Birthday { get; set; }
+		public string Education { get; set; }
 	}
 }

@@ -46,5 +46,9 @@ namespace DALMERO.Entity
                PhotoUrl=pPhotoUrl;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string PersonID { get; set; }
+		public string PhotoUrl { get; set; }
 	}
 }

@@ -46,5 +46,9 @@ namespace DALMERO.Entity
                OrgID=pOrgID;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string MenuID { get; set; }
+		public string OrgID { get; set; }
 	}
 }

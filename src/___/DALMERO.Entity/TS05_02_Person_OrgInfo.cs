@@ -50,5 +50,11 @@ namespace DALMERO.Entity
                OldPositionID=pOldPositionID;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string OrgID { get; set; }
+		public string PersonID { get; set; }
+		public string OldOrgID { get; set; }
+		public string OldPositionID { get; set; }
 	}
 }

@@ -54,5 +54,13 @@ namespace DALMERO.Entity
                ModuleID=pModuleID;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string ClassID { get; set; }
+		public string ScoreID { get; set; }
+		public string PersonID { get; set; }
+		public int? score { get; set; }
+		public string ModuleType { get; set; }
+		public string ModuleID { get; set; }
 	}
 }

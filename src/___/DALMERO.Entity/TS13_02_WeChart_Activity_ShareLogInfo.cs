@@ -52,5 +52,12 @@ namespace DALMERO.Entity
                SharePersonID=pSharePersonID;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string ShareNo { get; set; }
+		public string ActID { get; set; }
+		public string ShareSchoolID { get; set; }
+		public string MicCode { get; set; }
+		public string SharePersonID { get; set; }
 	}
 }

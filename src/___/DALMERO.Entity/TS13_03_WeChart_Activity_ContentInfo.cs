@@ -52,5 +52,12 @@ namespace DALMERO.Entity
                CardsID=pCardsID;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string ActID { get; set; }
+		public string Content { get; set; }
+		public int? sort { get; set; }
+		public string CType { get; set; }
+		public string CardsID { get; set; }
 	}
 }

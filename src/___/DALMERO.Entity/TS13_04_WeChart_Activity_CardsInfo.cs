@@ -54,5 +54,13 @@ namespace DALMERO.Entity
                Content=pContent;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string ActID { get; set; }
+		public string FrontImgUrl { get; set; }
+		public string Title { get; set; }
+		public int? sort { get; set; }
+		public string IsLock { get; set; }
+		public string Content { get; set; }
 	}
 }

@@ -48,5 +48,10 @@ namespace DALMERO.Entity
                MicCode=pMicCode;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string ActID { get; set; }
+		public string ImgUrl { get; set; }
+		public string MicCode { get; set; }
 	}
 }

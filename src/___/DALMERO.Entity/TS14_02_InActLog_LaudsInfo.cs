@@ -54,5 +54,13 @@ namespace DALMERO.Entity
                LNum=pLNum;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string LogID { get; set; }
+		public string OpenID { get; set; }
+		public string PersonID { get; set; }
+		public string WeName { get; set; }
+		public string WeImgUrl { get; set; }
+		public int? LNum { get; set; }
 	}
 }

@@ -54,5 +54,13 @@ namespace DALMERO.Entity
                MicCode=pMicCode;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string MicID { get; set; }
+		public string StyleTitle { get; set; }
+		public string StylePhoto { get; set; }
+		public DateTime? StyleDate { get; set; }
+		public string SchoolCode { get; set; }
+		public string MicCode { get; set; }
 	}
 }

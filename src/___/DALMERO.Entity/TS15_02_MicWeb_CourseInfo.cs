@@ -70,5 +70,21 @@ namespace DALMERO.Entity
                LinkUrl=pLinkUrl;
         }
 		#endregion
+
+		public string SchoolID { get; set; }
+		public string MicID { get; set; }
+		public string CourseName { get; set; }
+		public string CourseTarget { get; set; }
+		public string CourseRemark { get; set; }
+		public string CoursePicture { get; set; }
+		public string CourseStatus { get; set; }
+		public string SchoolCode { get; set; }
+		public string MicCode { get; set; }
+		public string VideoUrl { get; set; }
+		public string VideoTitle { get; set; }
+		public string VideoName { get; set; }
+		public string VideoFrontImgUrl { get; set; }
+		public int? IsLink { get; set; }
+		public string LinkUrl { get; set; }
 	}
 }

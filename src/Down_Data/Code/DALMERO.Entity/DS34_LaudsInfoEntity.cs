@@ -30,5 +30,10 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String RecordID { get; set; }
+		public int? LaudNum { get; set; }
+		public String RType { get; set; }
     }
 }

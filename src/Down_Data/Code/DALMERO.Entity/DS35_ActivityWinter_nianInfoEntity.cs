@@ -31,5 +31,11 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String PersonID { get; set; }
+		public int? AType { get; set; }
+		public int? Level { get; set; }
+		public int? ClassNo { get; set; }
     }
 }

@@ -30,5 +30,10 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String PersonID { get; set; }
+		public String RecordID { get; set; }
+		public String RType { get; set; }
     }
 }

@@ -30,5 +30,10 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String Stage { get; set; }
+		public DateTime? BeginDate { get; set; }
+		public DateTime? EndDate { get; set; }
     }
 }

@@ -32,5 +32,12 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String Title { get; set; }
+		public String Content { get; set; }
+		public String Link { get; set; }
+		public int? IsImportant { get; set; }
+		public String Stage { get; set; }
     }
 }

@@ -35,5 +35,15 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String PersonID { get; set; }
+		public Decimal? InMoney { get; set; }
+		public DateTime? InDate { get; set; }
+		public String InType { get; set; }
+		public DateTime? AuditDate { get; set; }
+		public int? Status { get; set; }
+		public String AuditPersonID { get; set; }
+		public String ModuleID { get; set; }
     }
 }

@@ -46,5 +46,26 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String PersonID { get; set; }
+		public Decimal? Salary { get; set; }
+		public Decimal? SaleCommission { get; set; }
+		public Decimal? NamingCommission { get; set; }
+		public Decimal? FeeMoney { get; set; }
+		public Decimal? SaleAchievement { get; set; }
+		public Decimal? NamingAchievement { get; set; }
+		public Decimal? TotalSalary { get; set; }
+		public String LabelDate { get; set; }
+		public int? IsPay { get; set; }
+		public DateTime? PayDate { get; set; }
+		public String PayPersonID { get; set; }
+		public DateTime? AuditDate { get; set; }
+		public String AuditPersonID { get; set; }
+		public String Remark { get; set; }
+		public Decimal? BonusMoney { get; set; }
+		public Decimal? OtherAddMoney { get; set; }
+		public Decimal? OtherMinusMoney { get; set; }
+		public Decimal? LeaveMoney { get; set; }
     }
 }

@@ -32,5 +32,12 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String HeadImgUrl { get; set; }
+		public String GroupName { get; set; }
+		public String GroupType { get; set; }
+		public String ManagePersonID { get; set; }
+		public String Remark { get; set; }
     }
 }

@@ -31,5 +31,11 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String CostName { get; set; }
+		public int? CostType { get; set; }
+		public Decimal? CostMoney { get; set; }
+		public String Remark { get; set; }
     }
 }

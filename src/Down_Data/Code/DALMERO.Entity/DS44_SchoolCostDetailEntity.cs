@@ -33,5 +33,13 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String LabelDate { get; set; }
+		public String CostName { get; set; }
+		public int? CostType { get; set; }
+		public int? IsOrlModel { get; set; }
+		public Decimal? CostMoney { get; set; }
+		public String Remark { get; set; }
     }
 }

@@ -29,5 +29,9 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public int? TypeID { get; set; }
+		public String TypeName { get; set; }
     }
 }

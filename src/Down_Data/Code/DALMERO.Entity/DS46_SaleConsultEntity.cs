@@ -56,5 +56,36 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String CustomSource { get; set; }
+		public String OrderNo { get; set; }
+		public String StudentID { get; set; }
+		public String StudentName { get; set; }
+		public int? Sex { get; set; }
+		public String ParentName { get; set; }
+		public String ParentTel { get; set; }
+		public String ParentMobile { get; set; }
+		public String Birthday { get; set; }
+		public int? ChannelID { get; set; }
+		public int? ConsultType { get; set; }
+		public int? IntentionLevel { get; set; }
+		public String Content { get; set; }
+		public String FollowPersonID { get; set; }
+		public int? FollowType { get; set; }
+		public String ListCourseID { get; set; }
+		public String ListCourseName { get; set; }
+		public String OldSchoolName { get; set; }
+		public String InvitationPerson { get; set; }
+		public String Stage { get; set; }
+		public DateTime? FollowDate { get; set; }
+		public String IntroducePersonID { get; set; }
+		public int? CallNum { get; set; }
+		public DateTime? LastFollowDate { get; set; }
+		public DateTime? ShareDate { get; set; }
+		public int? LastFollowType { get; set; }
+		public String LastFollowContent { get; set; }
+		public String WeChatNo { get; set; }
+		public String Institution { get; set; }
     }
 }

@@ -32,5 +32,12 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String PersonID { get; set; }
+		public int? IsRemindContinue { get; set; }
+		public int? IsRemindAdd { get; set; }
+		public int? IsRemindNaming { get; set; }
+		public String RelationID { get; set; }
     }
 }

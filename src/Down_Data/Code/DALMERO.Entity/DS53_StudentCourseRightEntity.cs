@@ -32,5 +32,12 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String StudentID { get; set; }
+		public String SeriesID { get; set; }
+		public DateTime? EndDate { get; set; }
+		public String ModuleID { get; set; }
+		public String Remark { get; set; }
     }
 }

@@ -41,5 +41,21 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String StudentID { get; set; }
+		public String OpenID { get; set; }
+		public String OrderType { get; set; }
+		public String OrderNo { get; set; }
+		public DateTime? OrderDate { get; set; }
+		public String TransactionID { get; set; }
+		public Decimal? OrderAmount { get; set; }
+		public int? IsPay { get; set; }
+		public DateTime? PayDate { get; set; }
+		public String OpenName { get; set; }
+		public String PhoneNo { get; set; }
+		public String MicCode { get; set; }
+		public int? IsRebate { get; set; }
+		public String Address { get; set; }
     }
 }

@@ -35,5 +35,15 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String PersonID { get; set; }
+		public String ProductID { get; set; }
+		public String PType { get; set; }
+		public int? IsRenew { get; set; }
+		public String ProductName { get; set; }
+		public DateTime? ThisPayDate { get; set; }
+		public DateTime? NextPayDate { get; set; }
+		public Decimal? ProductPrice { get; set; }
     }
 }

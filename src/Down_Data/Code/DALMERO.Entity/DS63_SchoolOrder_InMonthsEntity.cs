@@ -32,5 +32,12 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String ReleID { get; set; }
+		public String OrderNo { get; set; }
+		public Decimal? OrderAmount { get; set; }
+		public int? IsPay { get; set; }
+		public DateTime? PayDate { get; set; }
     }
 }

@@ -31,5 +31,11 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String ModeName { get; set; }
+		public String ModeType { get; set; }
+		public String knowledge { get; set; }
+		public String LinkUrl { get; set; }
     }
 }

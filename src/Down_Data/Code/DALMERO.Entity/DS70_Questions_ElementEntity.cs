@@ -45,5 +45,25 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String EN_Title { get; set; }
+		public String CN_Title { get; set; }
+		public String Qs_Img { get; set; }
+		public String Qs_Audio { get; set; }
+		public String word_type { get; set; }
+		public String name_type { get; set; }
+		public String vowel_type { get; set; }
+		public String consonant_type { get; set; }
+		public String tense_type { get; set; }
+		public String voice_type { get; set; }
+		public String sentence_type { get; set; }
+		public String theme_type { get; set; }
+		public String scene_type { get; set; }
+		public String edition_type { get; set; }
+		public String Qs_Mode { get; set; }
+		public String Label { get; set; }
+		public String Remark { get; set; }
+		public String LanguageKey { get; set; }
     }
 }

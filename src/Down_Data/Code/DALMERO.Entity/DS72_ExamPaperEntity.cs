@@ -42,5 +42,22 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String TestName { get; set; }
+		public String Range { get; set; }
+		public String Mode { get; set; }
+		public String Type { get; set; }
+		public int? QsNum { get; set; }
+		public int? SumScore { get; set; }
+		public int? WordNum { get; set; }
+		public int? SentenceNum { get; set; }
+		public int? TalkNum { get; set; }
+		public int? EssayNum { get; set; }
+		public int? IsEnabled { get; set; }
+		public String Content { get; set; }
+		public String ExamCode { get; set; }
+		public String EditionType { get; set; }
+		public int? IsUse { get; set; }
     }
 }

@@ -34,5 +34,14 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String ECode { get; set; }
+		public String EName { get; set; }
+		public String ParentID { get; set; }
+		public String Language { get; set; }
+		public String Remark { get; set; }
+		public int? lvl { get; set; }
+		public String ImgUrl { get; set; }
     }
 }

@@ -36,5 +36,16 @@ namespace DALMERO.Entity
 		}
 		
 		#endregion
+
+		public String SchoolID { get; set; }
+		public String StudentID { get; set; }
+		public String HomeworkID { get; set; }
+		public int? SumTime { get; set; }
+		public String CourseUnitName { get; set; }
+		public String SubmitCode { get; set; }
+		public int? SeriesID { get; set; }
+		public int? CourseID { get; set; }
+		public String TableRemark { get; set; }
+		public int? IsAddScore { get; set; }
     }
 }
